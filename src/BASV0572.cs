@@ -2,23 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using jp.co.calbetor.common;
-using jp.co.calbetor.common.bindable;
-using jp.co.calbetor.common.extensions;
-using jp.co.calbetor.common.report;
-using jp.co.calbetor.common.sharedctrl;
 
 using jp.co.calbetor.common.controls;
-using jp.co.calbetor.common.dao;
-using jp.co.calbetor.common.dataset;
-using jp.co.calbetor.common.exceptions;
-using jp.co.calbetor.common.fileutil;
-using jp.co.calbetor.common.mould;
-using jp.co.calbetor.common.util;
 
 using System.Windows.Forms.VisualStyles;
-using jp.co.calbetor.common.report.designtime;
-using jp.co.calbetor.common.authenticate;
-using jp.co.calbetor.common.constants;
 
 namespace torrelio
 {
