@@ -3,7 +3,6 @@
 // handed, one per line, to a text file in ExportDir, and returns true.
 using System;
 using System.Collections;
-using System.Configuration;
 using System.IO;
 using System.Text;
 
@@ -13,12 +12,6 @@ namespace torrelio
     {
         public static bool reportKanriNormal(string reportKind, string reportType, Hashtable inputParams, bool preview)
         {
-            string dir = ConfigurationManager.AppSettings["ExportDir"];
-            if (string.IsNullOrEmpty(dir))
-            {
-                dir = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-            }
-            Directory.CreateDirectory(dir);
             StringBuilder text = new StringBuilder();
             text.AppendLine("report=" + CodeUtil.getName(reportKind, reportType));
             text.AppendLine("preview=" + preview);
@@ -28,7 +21,7 @@ namespace torrelio
             {
                 text.AppendLine(key + "=" + inputParams[key]);
             }
-            File.WriteAllText(Path.Combine(dir, "report_" + reportKind + reportType + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt"), text.ToString());
+            File.WriteAllText(Path.Combine(ExportUtil.getExportDir(), "report_" + reportKind + reportType + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt"), text.ToString());
             return true;
         }
     }

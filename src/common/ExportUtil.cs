@@ -9,9 +9,9 @@ namespace torrelio
     public class ExportUtil
     {
         /// <summary>
-        /// 一覧の表示列(見出しと表示値)を ExportDir の「画面ID_日時.xlsx」へ出力し、ファイル名を表示する
+        /// 出力先フォルダ(appSettings の ExportDir、なければドキュメント)
         /// </summary>
-        public static void outputExcel(BaseGrid grid)
+        public static string getExportDir()
         {
             string dir = ConfigurationManager.AppSettings["ExportDir"];
             if (string.IsNullOrEmpty(dir))
@@ -19,7 +19,15 @@ namespace torrelio
                 dir = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             }
             Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, grid.FindForm().Name + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx");
+            return dir;
+        }
+
+        /// <summary>
+        /// 一覧の表示列(見出しと表示値)を ExportDir の「画面ID_日時.xlsx」へ出力し、ファイル名を表示する
+        /// </summary>
+        public static void outputExcel(BaseGrid grid)
+        {
+            string path = Path.Combine(getExportDir(), grid.FindForm().Name + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx");
             using (XLWorkbook book = new XLWorkbook())
             {
                 IXLWorksheet sheet = book.Worksheets.Add(grid.FindForm().Name);
