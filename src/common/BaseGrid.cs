@@ -86,6 +86,15 @@ namespace torrelio
             }
         }
 
+        /// <summary>
+        /// 行の高さを文字(かなと英字)の高さ＋4 以上にする(代替フォントの文字は Designer の高さに収まらず、Mono は描かない)
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            RowTemplate.Height = Math.Max(RowTemplate.Height, TextRenderer.MeasureText("あA", RowTemplate.DefaultCellStyle.Font ?? Font).Height + 4);
+        }
+
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
