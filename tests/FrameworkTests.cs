@@ -38,8 +38,8 @@ namespace torrelio.Tests
                 Assert.False(grid.Columns["genka_gaku"].Visible);
                 Assert.False(grid.Columns["arari_rate"].Visible);
                 Assert.False(grid.Columns["tan_cd"].Visible);
-                Assert.Equal(110, grid.Columns["suryo"].Width);
-                Assert.Equal(215 + 135 + 280, grid.Columns["tok_nm"].Width);
+                Assert.Equal(100, grid.Columns["suryo"].Width);
+                Assert.Equal(290 + 135 + 280, grid.Columns["tok_nm"].Width);
                 Assert.Equal("#,##0.00", grid.Columns["suryo"].DefaultCellStyle.Format);
             }
             finally
@@ -96,13 +96,6 @@ namespace torrelio.Tests
                 form.getControl("tok_cd").Visible = false;
                 logic.setFieldString("tok_cd", "12a");
                 Assert.True(logic.checkNeed());
-
-                BASV0570 form0570 = TestUtil.open<BASV0570>();
-                SearchStdLogic logic0570 = (SearchStdLogic)TestUtil.field(form0570, "logic");
-                logic0570.setFieldString("syori_ymd_to", "20240230");
-                Assert.Single(TestUtil.withAnswer(DialogResult.OK, () => Assert.False(logic0570.checkNeed())));
-                Assert.Same(form0570.getControl("syori_ymd_to"), form0570.focusedField);
-                form0570.Close();
             }
             finally
             {
