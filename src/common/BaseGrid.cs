@@ -66,15 +66,6 @@ namespace torrelio
         }
 
         /// <summary>
-        /// Mono はセルに収まりきらない文字を描かないため、行の高さを英数字と全角文字の混じった行の高さ+3 以上にする
-        /// </summary>
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            RowTemplate.Height = Math.Max(RowTemplate.Height, TextRenderer.MeasureText("0あ", RowTemplate.DefaultCellStyle.Font ?? Font).Height + 3);
-        }
-
-        /// <summary>
         /// 列の書式を設定する。n:整数(3桁区切り) f1～f3:小数1～3桁
         /// </summary>
         public void settingColType(string colName, string type)
