@@ -228,6 +228,8 @@ namespace torrelio
             calendar.Location = PointToScreen(new Point(0, Height));
             MonthCalendar month = new MonthCalendar();
             month.MaxSelectionCount = 1;
+            // Mono は小さい文字では日付を描かない
+            month.Font = new Font(month.Font.FontFamily, 11F);
             DateTime date;
             if (DateTime.TryParseExact(LinkControl.Value, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out date))
             {

@@ -41,6 +41,11 @@ namespace torrelio
             btnF01.Visible = btnF06.Visible = btnF09.Visible = btnF10.Visible = false;
             btnF05.Click += delegate { run(delegate { logic.search(true); }); };
             btnF12.Click += delegate { run(delegate { logic.procF12(); }); };
+            // 検索画面で選択されたコードと名称を設定する
+            ItemSearch += delegate (object sender, ItemSearchEventArgs e)
+            {
+                run(delegate { logic.searchItem(e.ObjectId, e.SearchId); logic.focusField(e.ObjectId); });
+            };
 
             grdList = new BaseGrid();
             grdList.Name = "grdList";
