@@ -70,6 +70,21 @@ namespace torrelio
             }
         }
 
+        /// <summary>
+        /// 処理を実行し、失敗したらエラーを表示する
+        /// </summary>
+        protected void run(MethodInvoker action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception ex)
+            {
+                parseError(ex);
+            }
+        }
+
         public void raiseDispatch(string[] paramAry)
         {
             if (Dispatch != null)

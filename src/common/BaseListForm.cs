@@ -55,18 +55,6 @@ namespace torrelio
             grdList.SelectRow += delegate { run(logic.selectRow); };
             btnF12.Click += delegate { run(logic.procF12); };
         }
-
-        private void run(MethodInvoker action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                parseError(ex);
-            }
-        }
     }
 
     /// <summary>

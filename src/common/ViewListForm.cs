@@ -90,17 +90,5 @@ namespace torrelio
             pnlfooter.Controls.Add(button);
             return button;
         }
-
-        private void run(MethodInvoker action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                parseError(ex);
-            }
-        }
     }
 }
