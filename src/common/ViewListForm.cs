@@ -28,7 +28,7 @@ namespace torrelio
             pnlfooter = new Panel();
             pnlfooter.Name = "pnlfooter";
             pnlfooter.Dock = DockStyle.Bottom;
-            pnlfooter.Height = 36;
+            pnlfooter.Size = new Size(1184, 36);
             pnlfooter.BackColor = SystemColors.GradientActiveCaption;
             btnF01 = createButton("btnF01", "F1:", 0);
             btnF05 = createButton("btnF05", "F5:表示更新", 320);
