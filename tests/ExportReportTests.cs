@@ -35,6 +35,7 @@ namespace torrelio.Tests
             {
                 BaseGrid grid = (BaseGrid)form.getControl("grdList");
                 grid.Rows.Add("1001", "得意先A", "", "", 12m, 12345m);
+                grid.Columns["suryo"].HeaderText = "2026/01"; // a header that looks like a date, as BASV0571's months do
                 var seen = TestUtil.withAnswer(DialogResult.OK, () => TestUtil.call(form, "OnKeyDown", new KeyEventArgs(Keys.F2 | Keys.Shift)));
                 Assert.Equal(new[] { "HMSVCOMN_31" }, seen);
                 using (XLWorkbook book = new XLWorkbook(newFiles("BASV0570_*.xlsx").Single()))

@@ -39,7 +39,7 @@ namespace torrelio
                         continue;
                     }
                     x++;
-                    sheet.Cell(1, x).Value = col.HeaderText;
+                    sheet.Cell(1, x).SetValue(col.HeaderText);
                     foreach (DataGridViewRow row in grid.Rows)
                     {
                         sheet.Cell(row.Index + 2, x).SetValue(DbUtil.getDbString(row.Cells[col.Index].FormattedValue));
