@@ -47,7 +47,9 @@ namespace torrelio.Tests
             {
                 Assert.Equal("T01,得意先A,15,1500,1000,500,33.3,800,187.5,山田;T02,得意先B,5,500,400,100,20.0,0,,佐藤",
                     search(form, "rdo_tok", "tok_cd", "tok_nm", "suryo", "kingaku", "genka_gaku", "arari_gaku", "arari_rate", "zen_gaku", "zen_rate", "mtan_nm"));
-                Assert.Equal("2", ((BaseLabel)form.getControl("lbl_listCount")).Value);
+                BaseLabel count = (BaseLabel)form.getControl("lbl_listCount");
+                Assert.Equal("2", count.Value);
+                Assert.True(count.Height >= TextRenderer.MeasureText(count.Text, count.Font).Height); // Mono draws no text taller than the label
                 Assert.False(((BaseGrid)form.getControl("grdList")).Columns["tan_cd"].Visible);
                 Assert.Equal("T01,10,山田,1500;T02,20,佐藤,500", search(form, "rdo_tan_tok", "tok_cd", "tan_cd", "tan_nm", "kingaku"));
                 Assert.True(((BaseGrid)form.getControl("grdList")).Columns["tan_cd"].Visible);

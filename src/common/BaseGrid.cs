@@ -76,13 +76,14 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 件数ラベルへ行数を表示する
+        /// 件数ラベルへ行数を表示する(ラベルは文字の高さ以上にする。代替フォントの文字は Designer の高さに収まらず、Mono は描かない)
         /// </summary>
         public void showCount()
         {
             if (CountObject != null)
             {
                 CountObject.Value = RowCount.ToString();
+                CountObject.Height = Math.Max(CountObject.Height, TextRenderer.MeasureText(CountObject.Text, CountObject.Font).Height);
             }
         }
 
