@@ -577,9 +577,9 @@ namespace torrelio
             this.taisyo_ym.KeepBackColor = System.Drawing.Color.Empty;
             this.taisyo_ym.Location = new System.Drawing.Point(75, 5);
             this.taisyo_ym.LockReadOnlyMode = false;
-            this.taisyo_ym.MaxLength = 1;
-            this.taisyo_ym.MaxValue = 4;
-            this.taisyo_ym.MinValue = 1;
+            this.taisyo_ym.MaxLength = 6;
+            this.taisyo_ym.MaxValue = 2147483647;
+            this.taisyo_ym.MinValue = -2147483648;
             this.taisyo_ym.Name = "taisyo_ym";
             this.taisyo_ym.NameObject = null;
             this.taisyo_ym.ParentCode = null;

@@ -22,7 +22,7 @@ namespace torrelio.Tests
             + " ('20240331', '01', '1001', 'H1', 1, 77777, 0), ('20240416', '02', '1001', 'H1', 1, 55555, 0)";
 
         /// <summary>
-        /// 画面を開き、対象年月 202404 と setup の条件で F5 を押し、一覧の行を
+        /// 画面を開き、対象年月 202404 を入力し setup の条件で F5 を押し、一覧の行を
         /// "コード 名称 項目 月番号=値(0 の月は省く) 計=合計" で返す
         /// </summary>
         private static List<string> search(Action<BASV0571> setup)
@@ -30,7 +30,10 @@ namespace torrelio.Tests
             BASV0571 form = TestUtil.open<BASV0571>();
             try
             {
-                set(form, "taisyo_ym=202404");
+                // 対象年月は利用者と同じくキー入力する
+                set(form, "taisyo_ym=");
+                TestUtil.type(form.getControl("taisyo_ym"), "202404");
+                Assert.Equal("202404", form.getControl("taisyo_ym").Text);
                 setup(form);
                 ((Button)form.getControl("btnF05")).PerformClick();
                 BaseGrid grid = (BaseGrid)form.getControl("grdList");

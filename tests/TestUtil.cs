@@ -32,6 +32,16 @@ namespace torrelio.Tests
             return form;
         }
 
+        /// <summary>Types the text into the field key by key (WM_CHAR), as a user does.</summary>
+        public static void type(Control field, string text)
+        {
+            field.Focus();
+            foreach (char ch in text)
+            {
+                call(field, "WndProc", Message.Create(field.Handle, 0x0102, (IntPtr)ch, IntPtr.Zero));
+            }
+        }
+
         /// <summary>A private field of a screen or logic, e.g. its logic object.</summary>
         public static object field(object target, string name)
         {

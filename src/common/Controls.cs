@@ -48,7 +48,6 @@ namespace torrelio
         public bool IsDynamic { get; set; }
         public object KeepBackColor { get; set; }
         public bool LockReadOnlyMode { get; set; }
-        public new int MaxLength { get; set; }
         public int MaxValue { get; set; }
         public int MinValue { get; set; }
         /// <summary>コード名称を表示する項目</summary>
