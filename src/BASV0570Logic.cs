@@ -261,6 +261,16 @@ namespace torrelio {
 				initValues.Add("dcat_cd", vals.Substring(0, 2));
 			} else if ("hcat".Equals(base.getSessionString("sum_kbn"))) {
 				initValues.Add("cat_cd", vals.Substring(0, 2));
+			} else if ("hin".Equals(base.getSessionString("sum_kbn"))) {
+				initValues.Add("hin_cd", vals);
+			} else if ("tcat".Equals(base.getSessionString("sum_kbn"))) {
+				initValues.Add("tok_cat_cd", vals);
+			} else if ("sei".Equals(base.getSessionString("sum_kbn"))) {
+				initValues.Add("sei_cd", vals);
+			} else if ("tan".Equals(base.getSessionString("sum_kbn"))) {
+				initValues.Add("tan_cd", vals);
+			} else if ("yoto".Equals(base.getSessionString("sum_kbn"))) {
+				initValues.Add("yoto_cd", vals);
 			} else {
 				initValues.Add("tok_cd", vals);
 			}

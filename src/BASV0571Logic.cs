@@ -253,6 +253,14 @@ namespace torrelio
                 // the category code.
                 prm.Add("cat_cd", tokCd.Substring(0, 2));
             }
+            else if ("hin".Equals(this.getSessionString("sum_kbn")))
+            {
+                prm.Add("hin_cd", tokCd);
+            }
+            else if ("tcat".Equals(this.getSessionString("sum_kbn")))
+            {
+                prm.Add("tok_cat_cd", tokCd);
+            }
             else
             {
                 prm.Add("tok_cd", tokCd);

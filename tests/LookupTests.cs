@@ -90,8 +90,8 @@ namespace torrelio.Tests
         [Fact]
         public void DetailShowsTheLinesOfTheSelectedRow()
         {
-            TestUtil.resetDb("INSERT INTO m_tokui (tok_cd, tok_nm) VALUES ('T1', '山田'), ('T2', '鈴木')",
-                "INSERT INTO m_hin (hin_cd, hin_nm, dcat_cd, cat_cd) VALUES ('H1', '茶', '10', '11'), ('H2', '菓子', '20', '21')",
+            TestUtil.resetDb("INSERT INTO m_tokui (tok_cd, tok_nm, tok_cat_cd, sei_cd, tan_cd) VALUES ('T1', '山田', 'C1', 'T1', 'S1'), ('T2', '鈴木', 'C2', 'T9', 'S2')",
+                "INSERT INTO m_hin (hin_cd, hin_nm, dcat_cd, cat_cd, yoto_cd) VALUES ('H1', '茶', '10', '11', 'Y1'), ('H2', '菓子', '20', '21', 'Y2')",
                 "INSERT INTO t_uriage (uri_ymd, eig_cd, tok_cd, hin_cd, suryo, tanka, kingaku) VALUES "
                 + "('20240105', '01', 'T1', 'H1', 2, 100, 200), ('20240106', '01', 'T2', 'H2', 1, 300, 300), "
                 + "('20240107', '01', 'T1', 'H2', 3, 300, 900), ('20231231', '01', 'T1', 'H1', 1, 100, 100), "
@@ -103,6 +103,13 @@ namespace torrelio.Tests
                 new object[] { typeof(BASV0570), "hdcat", "20", "20240106鈴木菓子1300300,20240107山田菓子3300900" },
                 new object[] { typeof(BASV0570), "hcat", "11", "20240105山田茶2100200" },
                 new object[] { typeof(BASV0571), "hcat", "21", "20240106鈴木菓子1300300,20240107山田菓子3300900" },
+                new object[] { typeof(BASV0571), "hin", "H1", "20240105山田茶2100200" },
+                new object[] { typeof(BASV0571), "tcat", "C2", "20240106鈴木菓子1300300" },
+                new object[] { typeof(BASV0570), "hin", "H1", "20240105山田茶2100200" },
+                new object[] { typeof(BASV0570), "tcat", "C2", "20240106鈴木菓子1300300" },
+                new object[] { typeof(BASV0570), "sei", "T9", "20240106鈴木菓子1300300" },
+                new object[] { typeof(BASV0570), "tan", "S1", "20240105山田茶2100200,20240107山田菓子3300900" },
+                new object[] { typeof(BASV0570), "yoto", "Y1", "20240105山田茶2100200" },
                 new object[] { typeof(BASV0570), "tok", null, null },
             };
             foreach (object[] c in cases)
