@@ -60,8 +60,8 @@ namespace torrelio
             // 月指定範囲計算
             int val = -1;
             // The month offset comes from the v0571-yms setting. If the value is not a number,
-            // TryParse sets val to 0 and the current month is used, not the -1 set above.
-            int.TryParse(CodeUtil.getName("90", "v0571-yms"), out val);
+            // the -1 set above is kept and the range starts at the previous month.
+            if (!int.TryParse(CodeUtil.getName("90", "v0571-yms"), out val)) val = -1;
             // Keep only yyyyMM of the shifted date. This is the first month of the twelve-month
             // range.
             string prevMonth = this.getAddMonth(this.getNowDate(), val).Substring(0, 6);
