@@ -354,8 +354,8 @@ namespace torrelio
             rect.Y -= 1;
 
             // 背景を描画する
-            e.Graphics.FillRectangle(new SolidBrush(e.CellStyle.BackColor), rect);
-            e.Graphics.DrawRectangle(new Pen(oList.GridColor), rect);
+            using (SolidBrush brush = new SolidBrush(e.CellStyle.BackColor)) e.Graphics.FillRectangle(brush, rect);
+            using (Pen pen = new Pen(oList.GridColor)) e.Graphics.DrawRectangle(pen, rect);
 
             // 文字を描く位置を調整する
             TextFormatFlags flag = TextFormatFlags.Default;

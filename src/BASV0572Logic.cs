@@ -173,9 +173,9 @@ namespace torrelio {
             rectSelected.X -= 1;
             rectSelected.Y -= 1;
             //塗りつぶす
-            e.Graphics.FillRectangle(new SolidBrush(e.CellStyle.BackColor), rectSelected);
+            using (SolidBrush brush = new SolidBrush(e.CellStyle.BackColor)) e.Graphics.FillRectangle(brush, rectSelected);
             //セルの境界線を１ピクセル小さくする（セルの罫線が消えないように）
-            e.Graphics.DrawRectangle(new Pen(oList.GridColor), rectSelected);
+            using (Pen pen = new Pen(oList.GridColor)) e.Graphics.DrawRectangle(pen, rectSelected);
             //文字を描く
             TextFormatFlags flag = TextFormatFlags.Default;
             if (oList.Columns[e.ColumnIndex].DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleRight) {
