@@ -255,7 +255,7 @@ namespace torrelio {
                         string[] hin = (string[])yoteiSuryo[key];
                         // Cells with no matching key keep whatever they held before, so values are
                         // not cleared.
-                        oRow.Cells[colName].Value = hin[1];
+                        oRow.Cells[colName].Value = Convert.ToDecimal(hin[1]);
                     }
                 }
             }
