@@ -31,16 +31,16 @@ namespace torrelio {
 			base.createSession();
 
 			// 営業所のグループ表示制御
-			base.setGroupVisible("eig", CodeUtil.getName("99", "uri-eig") == "1" ? true : false);
+			base.setGroupVisible("eig", CodeUtil.getName("99", "uri-eig") == "1");
 			// ログイン者の営業所コード
 			base.setFieldString("eig_cd", base.getSessionString("login_eig_cd"));
 
 			// テーブル集計の年度
-			base.setFieldVisible("nk_cond_panel", (CodeUtil.getName("99", "ntyp-v0570") == "1" ? false : true));
-			base.setFieldVisible("rdo_hdcat", (CodeUtil.getName("99", "hdca-v0570") == "1" ? true : false));
-			base.setFieldVisible("rdo_hmcat", (CodeUtil.getName("99", "hmca-v0570") == "1" ? true : false));
+			base.setFieldVisible("nk_cond_panel", (CodeUtil.getName("99", "ntyp-v0570") != "1"));
+			base.setFieldVisible("rdo_hdcat", (CodeUtil.getName("99", "hdca-v0570") == "1"));
+			base.setFieldVisible("rdo_hmcat", (CodeUtil.getName("99", "hmca-v0570") == "1"));
 			// 用途別分類の表示制御
-			base.setFieldVisible("rdo_yoto", (CodeUtil.getName("99", "yoto-v0570") == "1" ? true : false));
+			base.setFieldVisible("rdo_yoto", (CodeUtil.getName("99", "yoto-v0570") == "1"));
 			// 品の表示制御
 			base.setFieldVisible("rdo_hin", (CodeUtil.getName("99", "hin-v0570") == "1"));
 			// 単品別の表示制御
@@ -62,12 +62,9 @@ namespace torrelio {
 				// name (280), so the grid keeps its total width.
 				base.setListColVisible("grdList", new string[] { "genka_gaku", "arari_gaku", "arari_rate" }, false, false);
 				var widthSaVal = 310;
-				{ // 金額・利益中止に伴う変更
-					if (true) {
-						grid.Columns["suryo"].Width += 30;
-						widthSaVal -= 30;
-					}
-				}
+				// 金額・利益中止に伴う変更
+				grid.Columns["suryo"].Width += 30;
+				widthSaVal -= 30;
 				grid.Columns["tok_nm"].Width += widthSaVal;
 			} else {
 				if (CodeUtil.getName("99", "ngnk-v0570") == "1") {
