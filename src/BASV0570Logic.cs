@@ -218,14 +218,12 @@ namespace torrelio {
 		protected override ISearchForm getSearchForm(String procId) {
 			// 得意先コードのフック(遷移)
 			if ("tok_cd".Equals(procId)) {
-				BaseSearchForm nextForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV8020");
-				return nextForm;
+				return (BaseSearchForm)AssemblyUtil.createInstance("BASV8020");
 			}
 
 			// 品目コードのフック(遷移)
 			if ("hin_cd".Equals(procId)) {
-				BaseSearchForm nextForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV8010");
-				return nextForm;
+				return (BaseSearchForm)AssemblyUtil.createInstance("BASV8010");
 			}
 			return null;
 		}
@@ -236,9 +234,8 @@ namespace torrelio {
 		public void showDetail() {
 
 			// 表示中の行から選択値を取得
-			string field = "tok_cd";
 			// Nothing opens when no row is selected or the row has no value.
-			string vals = base.getListFieldSelectedValue("grdList", new string[] { field });
+			string vals = base.getListFieldSelectedValue("grdList", new string[] { "tok_cd" });
 			if (string.IsNullOrEmpty(vals)) {
 				return;
 			}
@@ -272,8 +269,7 @@ namespace torrelio {
 				initValues.Add("tok_cd", vals);
 			}
 
-			BaseSearchForm nextForm = null;
-			nextForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV0450");
+			BaseSearchForm nextForm = (BaseSearchForm)AssemblyUtil.createInstance("BASV0450");
 			nextForm.initValues = initValues;
 			nextForm.SelectMode = false;
 			base.showModal(nextForm);
@@ -304,7 +300,7 @@ namespace torrelio {
 
 				// The user can cancel here before the wait cursor is set, so the finally block
 				// only restores a cursor.
-				if (MessageUtil.showMessage("HMSVCOMN_11") == System.Windows.Forms.DialogResult.Cancel) {
+				if (MessageUtil.showMessage("HMSVCOMN_11") == DialogResult.Cancel) {
 					return;
 				}
 

@@ -133,8 +133,7 @@ namespace torrelio
         {
             string sum_kbn;
 
-            bool result = this.checkNeed();
-            if (!result) return;
+            if (!this.checkNeed()) return;
 
             try
             {
@@ -195,20 +194,14 @@ namespace torrelio
         /// <returns></returns>
         protected override ISearchForm getSearchForm(String procId)
         {
-            BaseSearchForm frm;
-            Hashtable prm;
             switch (procId)
             {
                 // 得意先ｺｰﾄﾞ
                 case "tok_cd":
-                    frm = (BaseSearchForm)AssemblyUtil.createInstance("BASV8020");
-                    prm = new Hashtable();
-                    return frm;
+                    return (BaseSearchForm)AssemblyUtil.createInstance("BASV8020");
 
                 case "hin_cd":
-                    frm = (BaseSearchForm)AssemblyUtil.createInstance("BASV8010");
-                    prm = new Hashtable();
-                    return frm;
+                    return (BaseSearchForm)AssemblyUtil.createInstance("BASV8010");
             }
 
             return null;
@@ -266,8 +259,7 @@ namespace torrelio
                 prm.Add("tok_cd", tokCd);
             }
 
-            BaseSearchForm frm = null;
-            frm = (BaseSearchForm)AssemblyUtil.createInstance("BASV0450");
+            BaseSearchForm frm = (BaseSearchForm)AssemblyUtil.createInstance("BASV0450");
             frm.initValues = prm;
             frm.SelectMode = false;
             this.showModal(frm);
@@ -318,7 +310,7 @@ namespace torrelio
                 paintMerge(e, oList, oList.Rows[rowIndex], (e.RowIndex - rowIndex) * oList.RowTemplate.Height);
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any failure while merging returns false, which leaves the cell to the default
                 // painting.
@@ -371,8 +363,7 @@ namespace torrelio
             {
                 flag = TextFormatFlags.Default;
             }
-            Color buff = e.CellStyle.ForeColor;
-            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, rect, buff, flag | TextFormatFlags.VerticalCenter);
+            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, rect, e.CellStyle.ForeColor, flag | TextFormatFlags.VerticalCenter);
 
         }
 

@@ -185,8 +185,7 @@ namespace torrelio {
             } else {
                 flag = TextFormatFlags.Default;
             }
-            Color colTxt = e.CellStyle.ForeColor;
-            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, rectSelected, colTxt, flag | TextFormatFlags.VerticalCenter);
+            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, rectSelected, e.CellStyle.ForeColor, flag | TextFormatFlags.VerticalCenter);
         }
         private void createDayiFields() {
             BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
