@@ -46,7 +46,7 @@ namespace torrelio {
             if (!stt.Equals(nowStt) || !end.Equals(nowEnd)) {
                 nowStt = stt;
                 nowEnd = end;
-                createDayiFields();
+                createYoteiFields();
             }
         }
 
@@ -117,7 +117,7 @@ namespace torrelio {
             // paramAry[1] names the button that was pressed, so the array needs at least two
             // elements.
             if ("yotei_value".Equals(paramAry[1])) {
-                searchYoteValue();
+                searchYoteiValue();
             }
         }
 
@@ -187,7 +187,7 @@ namespace torrelio {
             }
             TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, rectSelected, e.CellStyle.ForeColor, flag | TextFormatFlags.VerticalCenter);
         }
-        private void createDayiFields() {
+        private void createYoteiFields() {
             BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
             // 予定フィールド
             yoteiArray = new ArrayList();
@@ -227,13 +227,13 @@ namespace torrelio {
                     break;
                 }
                 grid.Columns.Add(col);
-                // yoteiArray keeps the column names in creation order. searchYoteValue and
+                // yoteiArray keeps the column names in creation order. searchYoteiValue and
                 // isSyoteiColumn depend on it holding exactly the current date columns.
                 yoteiArray.Add("yotei_" + ymd);
             }
         }
 
-        private void searchYoteValue() {
+        private void searchYoteiValue() {
             // Nothing to fill until the date columns have been built for a period.
             if(yoteiList == null) return;
 
