@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using jp.co.calbetor.common;
-
-using jp.co.calbetor.common.controls;
-
-using System.Windows.Forms.VisualStyles;
-
 namespace torrelio
 {
     /// <summary>
@@ -54,7 +48,7 @@ namespace torrelio
         {
             try
             {
-                ((BaseSimpleLogic)this.logic).searchEvent();
+                this.logic.searchEvent();
             }
             catch (Exception ex)
             {
